@@ -15,7 +15,7 @@ namespace dmalang
 		/// The base name must match the embedded resource's name. Otherwise GetString throws
 		/// MissingManifestResourceException.
 		/// </summary>
-		private ResourceManager cManager = new ResourceManager("dmalang.Language", 
+		private ResourceManager cManager = new ResourceManager("dmalang.LanguageResources", 
 					  Assembly.GetExecutingAssembly());
 
 		private CultureInfo cCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
