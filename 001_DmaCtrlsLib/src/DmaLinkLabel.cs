@@ -2,7 +2,7 @@ using System; using System.Collections.Generic; using System.ComponentModel; usi
 namespace DmaCtrlsLib
 { //------------------------------------------
 //------------------------------------------   
-public partial class DmaLinkLabel : LinkLabel
+public partial class DmaLinkLabel : LinkLabel, IDmaControl
 { //------------------------------------------
 	private string translationText = string.Empty;
 	private dmalang.TranslationEngine translationEngine;

@@ -183,7 +183,9 @@ public partial class PreferenceDialog : Form
 		Translator.RunTranslation(tbxMain);
 		Translator.RunTranslation(tlpButtons);
   	//
+		int doubleClickIndex = this.comboBox1.SelectedIndex; //Refilling clears the selection.
 		Translator.FillComboBox(this.comboBox1, translationEngine1);
+		this.comboBox1.SelectedIndex = doubleClickIndex;
 		//
 		tbpBehavior.Text = translationEngine1.GetText("tab005");
 		tbpColors.Text = translationEngine1.GetText("tab004");

@@ -126,7 +126,7 @@ namespace EncounterManager
             string data = "";
             // The predefined choices come from a language string, so the offered conditions follow
             // the active language.
-            cLanguages.SetText(ref data, "String_Array_Conditions");
+            cLanguages.SetText(out data, "String_Array_Conditions");
 
             dlg.List = data;
 

@@ -445,7 +445,8 @@ namespace EncounterManager
         }
         private void miDiceRoller_Click(object sender, EventArgs e)
         {
-            
+            DiceRoller.RollerForm frm = new DiceRoller.RollerForm();
+            frm.Show();
         }
         #endregion
         #region Event Handling
@@ -501,9 +502,9 @@ namespace EncounterManager
         {
             if (lvwCharacters.SelectedItems.Count == 0)
                 return;
-            // The notes text is also kept on the list item's Tag while typing. The character
-            // itself only receives the notes in tbxNotes_Leave.
-            lvwCharacters.SelectedItems[0].Tag = tbxNotes.Text;
+            // The notes text is kept on the selected character while typing, so a save from the
+            // menu keeps it too. The list item's Tag stays the character ID.
+            MethodClass.GetSelectedCharacter(lvwCharacters, lstCharacters).Notes = tbxNotes.Text;
         }
         #endregion
         #endregion

@@ -24,7 +24,6 @@ namespace DmaLib
 				character = new Character();
 				// Casts to sbyte are unchecked, so values outside -128..127 wrap.
 				character.ArmorClass = (SByte) char3.ArmorClass;
-				// A legacy character with no conditions or damages gets a null collection here.
 				character.SetConditions(this.GetConditions(char3));
 				character.SetDamages(this.GetDamages(char3));
 				character.Fortitude = (SByte) char3.Fortitude;
@@ -65,7 +64,7 @@ namespace DmaLib
 		{
 			if (character.CurrentConditions == null)
 			{
-				return null;
+				return new ConditionCollection();
 			}
 			var list = new ConditionCollection();
 			Condition condition;
@@ -85,7 +84,7 @@ namespace DmaLib
 		{
 			if (character.ContinuousDamage == null)
 			{
-				return null;
+				return new DamageCollection();
 			}
 			var list = new DamageCollection();
 			Damage damage;

@@ -1,0 +1,13 @@
+using System;
+
+namespace EncounterManager
+{
+    /// <summary>
+    /// Define a class for a monster, which is worth experience points
+    /// </summary>
+    [Serializable]
+    public class MonsterClass : Character
+    {
+        public int XPValue;
+    }
+}
