@@ -180,6 +180,7 @@ namespace DMAssistant
 			currentRound = characters.CurrentRound;
 			SetupCurrentInit();
 			RefreshInitList();
+			ExpTotals();
 			// Cleared after RefreshInitList and SetupCurrentInit, because both mark the form as
 			// changed.
 			changed = false;
@@ -197,6 +198,7 @@ namespace DMAssistant
             SetupCurrentInit();
 			changed = false;
 			loadedFrom = string.Empty;
+			UpdateTitleText();
         }
 
         private void miSaveAs_Click(object sender, EventArgs e)
