@@ -25,12 +25,12 @@ namespace DmaCtrlsLib
         }
 
         /// <summary>
-        /// The setter only swaps the reference. The list box shows it after the next add or delete.
+        /// The list box shows the collection as soon as it is set.
         /// </summary>
         public ConditionCollection Conditions
         {
             get { return collection; }
-            set { collection = value; }
+            set { collection = value; RefreshList(); }
         }
         /// <summary>
         /// Clean up any resources being used.

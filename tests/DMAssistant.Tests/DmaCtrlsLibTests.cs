@@ -119,20 +119,19 @@ namespace DMAssistant.Tests
             using (ConditionDialog dlg = new ConditionDialog())
             {
                 ConditionCollection conditions = new ConditionCollection();
+                conditions.Add(new Condition { Name = "Dazed", Rounds = 2 });
                 dlg.Conditions = conditions;
                 Call(dlg, "ConditionDialog_Load");
                 Assert.Equal("Save Ends", Get<DmaCheckBox>(dlg, "chbSave").Text);
+                ListBox list = Get<ListBox>(dlg, "lbxConditions");
+                Assert.Equal("Dazed for 2 rounds", Assert.Single(list.Items.Cast<object>()).ToString());
 
                 Call(dlg, "btnAdd_Click");
-                Assert.Empty(conditions);
-                Get<TextBox>(dlg, "tbxCondition").Text = "Dazed";
-                Set(dlg, "nudRounds", 2);
-                Call(dlg, "btnAdd_Click");
+                Assert.Single(conditions);
                 Get<TextBox>(dlg, "tbxCondition").Text = "Prone";
                 Get<DmaCheckBox>(dlg, "chbSave").Checked = true;
                 Call(dlg, "btnAdd_Click");
 
-                ListBox list = Get<ListBox>(dlg, "lbxConditions");
                 list.SelectedIndex = 0;
                 Call(dlg, "btnDelete_Click");
                 Condition left = Assert.Single(dlg.Conditions);
@@ -148,21 +147,21 @@ namespace DMAssistant.Tests
             using (OnGoingDamageDialog dlg = new OnGoingDamageDialog())
             {
                 DamageCollection damages = new DamageCollection();
+                damages.Add(new Damage { Name = "Acid", DamageValue = 2, Rounds = 1 });
                 dlg.Damages = damages;
                 Call(dlg, "OnGoingDamageDialog_Load");
                 Assert.Equal("On-going Damage", dlg.Text);
                 Assert.Equal("Damage Type:", Get<DmaLabel>(dlg, "dmaLabel1").Text);
+                Assert.Single(Get<ListBox>(dlg, "lbxDamages").Items);
 
                 Call(dlg, "btnAdd_Click");
-                Assert.Empty(damages);
+                Assert.Single(damages);
                 Get<TextBox>(dlg, "tbxDamage").Text = "Fire";
                 Set(dlg, "nudAmount", 5);
                 Set(dlg, "nudRounds", 3);
                 Call(dlg, "btnAdd_Click");
-                Get<TextBox>(dlg, "tbxDamage").Text = "Acid";
-                Call(dlg, "btnAdd_Click");
 
-                Get<ListBox>(dlg, "lbxDamages").SelectedIndex = 1;
+                Get<ListBox>(dlg, "lbxDamages").SelectedIndex = 0;
                 Call(dlg, "btnDelete_Click");
                 Damage left = Assert.Single(dlg.Damages);
                 Assert.Equal(new object[] { "Fire", 5, (byte)3, false },
