@@ -27,7 +27,7 @@ namespace DMAssistant
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new System.Drawing.Size(336, 40);
             this.lblTitle.TabIndex = 0;
-            this.lblTitle.Text = "DM Assistant";
+            this.lblTitle.Text = "DMAssistant";
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // tmrClose

@@ -67,8 +67,7 @@ namespace DMAssistant
 
             // The list box is Sorted. Removing the old entry and adding the edited one puts it
             // back at its sorted place and redraws its text.
-            lbxCharacters.Items.Remove(lbxCharacters.SelectedItem);
-            lbxCharacters.Items.Add(dlg.Character);
+            ReplaceCharacter((Character)lbxCharacters.SelectedItem, dlg.Character);
 
 			RefreshInitList();
             ExpTotals();
@@ -114,6 +113,7 @@ namespace DMAssistant
 
             if (dlg.ShowDialog() == DialogResult.OK)
                 c.SetConditions(dlg.Conditions);
+            RefreshInitList();
         }
 
         private void miDeleteCharacter_Click(object sender, EventArgs e)
@@ -137,6 +137,7 @@ namespace DMAssistant
 
             if (dlg.ShowDialog() == DialogResult.OK)
                 c.SetDamages(dlg.Damages);
+            RefreshInitList();
         }
 
         private void miSave_Click(object sender, EventArgs e)
@@ -193,9 +194,9 @@ namespace DMAssistant
             currentInit = null;
             currentRound = 1;
             RefreshInitList();
-            // Does nothing here, since currentInit was just set to null. The old name stays in
-            // tbxCurrentInit.
-            SetupCurrentInit();
+            ExpTotals();
+            tbxCurrentInit.Clear();
+            lblRoundNumber.Text = currentRound.ToString();
 			changed = false;
 			loadedFrom = string.Empty;
 			UpdateTitleText();
@@ -363,6 +364,7 @@ namespace DMAssistant
 			// Convert throws.
 			sbyte hp = Convert.ToSByte(((ToolStripMenuItem)sender).Text);
 			c.TemporaryHitPoints = hp;
+			RefreshInitList();
         }
 
         private void miTempHPN_Click(object sender, EventArgs e)
@@ -376,6 +378,7 @@ namespace DMAssistant
 
 			Character c = (Character)lbxCharacters.SelectedItem;
 			c.TemporaryHitPoints = dlg.Value;
+			RefreshInitList();
         }
 
         private void miImportLegacy_Click(object sender, EventArgs e)
@@ -455,6 +458,7 @@ namespace DMAssistant
 
             Character c = (Character)lbxCharacters.SelectedItem;
             c.Regen = dlg.Regen;
+            RefreshInitList();
         }
 
         private void miSendError_Click(object sender, EventArgs e)
@@ -560,7 +564,12 @@ namespace DMAssistant
                 return;
 
             Character c = (Character)lbxCharacters.SelectedItem;
+            // Filling the box when a character is selected is not an edit.
+            if (tbxNotes.Text == (c.Notes ?? string.Empty))
+                return;
             c.Notes = tbxNotes.Text;
+            changed = true;
+            UpdateTitleText();
         }
 
         private void btnRollMonsterInit_Click(object sender, EventArgs e)
@@ -788,6 +797,9 @@ namespace DMAssistant
             lbxCharacters.Items.Remove(characterA);
             lbxCharacters.Items.Add(characterB);
             lbxCharacters.SelectedItem = characterB; 
+            // The turn moves to the replacement when the replaced character held it.
+            if (currentInit == characterA)
+                currentInit = characterB;
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace emlang
         public Languages(string culture)
         {
             cCulture = new CultureInfo(culture);
-            cRescManager = new ResourceManager("emlang.LanguageFile", Assembly.GetExecutingAssembly());
+            cRescManager = new ResourceManager("emLang.LanguageFile", Assembly.GetExecutingAssembly());
 
             // This changes number and date formatting on the calling thread only. Lookups pass
             // cCulture explicitly, so CurrentUICulture is left alone.

@@ -200,9 +200,14 @@ namespace EncounterManager
         #region Cloneable
         public object Clone()
         {
-            // Shallow copy: the clone shares the condition and damage objects, so decrementing
-            // rounds on one also changes the other until either array is replaced.
-            return this.MemberwiseClone();
+            // The clone gets condition and damage entries of its own, so their rounds count down
+            // apart from the original's.
+            Character copy = (Character)this.MemberwiseClone();
+            if (CurrentConditions != null)
+                copy.CurrentConditions = Array.ConvertAll(CurrentConditions, c => new Condition { Name = c.Name, Rounds = c.Rounds, SaveEnds = c.SaveEnds });
+            if (ContinuousDamage != null)
+                copy.ContinuousDamage = Array.ConvertAll(ContinuousDamage, d => new OnGoingDamage { Name = d.Name, Amount = d.Amount, Rounds = d.Rounds, SaveEnds = d.SaveEnds });
+            return copy;
         }
         #endregion
         #region ICompare

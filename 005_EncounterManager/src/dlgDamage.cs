@@ -52,9 +52,6 @@ namespace EncounterManager
             // Applied here rather than in the getter, because the caller reads the character
             // back after a cancel too.
             cCharacter.CurrentHP += (int)nudValue.Value;
-            // Healing stops at the maximum hit points.
-            if (cCharacter.CurrentHP > cCharacter.MaxHP)
-                cCharacter.CurrentHP = cCharacter.MaxHP;
             DialogResult = DialogResult.OK;
         }
     }

@@ -128,9 +128,11 @@ namespace EncounterManager
             if (chartotal != 0 && xptotal != 0)
             {
                 // This is integer division, so 1,250 XP across 4 characters shows 312. When either
-                // total is zero, this box keeps whatever it showed before.
+                // total is zero, there is nothing to share.
                 textBox2.Text = string.Format("{0:0,0}", (xptotal / chartotal));
             }
+            else
+                textBox2.Text = "0";
         }
         private void ExportCSV()
         {
@@ -362,6 +364,10 @@ namespace EncounterManager
             lstCharacters.Clear();
             // Clearing the name makes the next Save ask for a path again.
             cFileName = "";
+            // The next battle starts at the turn position and round of a fresh start.
+            cInitiative = 0;
+            btnResetRounds_Click(sender, e);
+            tbxCurrentChar.Clear();
             OnCharacterListChanged();
         }
         /// <summary>

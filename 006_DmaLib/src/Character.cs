@@ -739,9 +739,17 @@ namespace DmaLib
 		/// </summary>
 		public Object Clone()
 		{
-			// Shallow copy. The clone shares its collections and Regen with the original, and the
-			// clone's events are the same delegates.
-			return this.MemberwiseClone();
+			// The clone gets conditions, damages and Regen of its own, so its effects count down and
+			// end apart from the original's. Attacks stay shared, and its events are the same delegates.
+			Character copy = (Character)this.MemberwiseClone();
+			copy.conditionStorage = new ConditionCollection();
+			foreach (Condition c in conditionStorage)
+				copy.conditionStorage.Add(new Condition { Name = c.Name, Rounds = c.Rounds, SaveEnds = c.SaveEnds });
+			copy.damageStorage = new DamageCollection();
+			foreach (Damage d in damageStorage)
+				copy.damageStorage.Add(new Damage { Name = d.Name, DamageValue = d.DamageValue, Rounds = d.Rounds, SaveEnds = d.SaveEnds });
+			copy.regen = new Regen { Amount = regen.Amount, Rounds = regen.Rounds, StartOfRound = regen.StartOfRound, Continuous = regen.Continuous };
+			return copy;
 		}
 
 		/// <summary>

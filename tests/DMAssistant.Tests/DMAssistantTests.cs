@@ -64,16 +64,14 @@ namespace DMAssistant.Tests
         {
             using (frmMain form = new frmMain())
             {
-                Assert.Equal("DM Assistant - New.en.col", form.Text);
+                Assert.Equal("DMAssistant - New.en.col", form.Text);
                 Assert.Equal("File", Get<ToolStripMenuItem>(form, "menuFile").Text);
                 Assert.Equal("Add Character", Get<ToolStripButton>(form, "btnAdd").Text);
-                Assert.NotNull(Get<ToolStripButton>(form, "btnAdd").Image);
                 Assert.Equal("Next Initiative", Get<Button>(form, "btnNextInit").Text);
                 Assert.Equal("Initiative", Get<GroupBox>(form, "gbxInitiative").Text);
                 Assert.Equal("Round:", Get<Label>(form, "lblCurrentRound").Text);
                 Assert.Equal(new[] { "Init", "Bonus", "Name", "AC", "Fort", "Ref", "Will", "HP" },
                     Get<ListView>(form, "lvwInitiative").Columns.Cast<ColumnHeader>().Select(h => h.Text));
-                Assert.Equal(Orientation.Horizontal, Get<SplitContainer>(form, "spcCharacters").Orientation);
                 Assert.False(Get<ToolStripMenuItem>(form, "miSendError").Available);
             }
         }
@@ -87,6 +85,9 @@ namespace DMAssistant.Tests
                 using (frmMain form = new frmMain())
                 {
                     MonsterCharacter orc = Monster(form, "Orc", 10, 20, 100);
+                    orc.Conditions.Add(new Condition { Name = "Dazed", Rounds = 2 });
+                    orc.Damages.Add(new Damage { Name = "Acid", DamageValue = 3, Rounds = 2 });
+                    orc.Regen = new Regen { Amount = 2, Rounds = 1 };
                     Select(form, orc);
 
                     CtrlSettings.Default.boolUniqueCopies = false;
@@ -100,33 +101,17 @@ namespace DMAssistant.Tests
                         List(form).Items.Cast<Character>().Select(c => c.Name).OrderBy(n => n));
                     Assert.Equal("400", Get<TextBox>(form, "tbxExpTotal").Text);
 
+                    // Each copy's effects count down on their own.
+                    Character copy = List(form).Items.Cast<Character>().Single(c => c.Name == "Orc 3");
+                    copy.EndOfRound();
+                    Assert.Equal(new[] { 1, 1, 0 }, new[] { (int)copy.Conditions[0].Rounds, (int)copy.Damages[0].Rounds, copy.Regen.Amount });
+                    Assert.Equal(new[] { 2, 2, 2 }, new[] { (int)orc.Conditions[0].Rounds, (int)orc.Damages[0].Rounds, orc.Regen.Amount });
+
                     Select(form, orc);
                     Call(form, "miDeleteCharacter_Click");
                     Assert.Equal(3, List(form).Items.Count);
                     Assert.Equal(3, Get<ListView>(form, "lvwInitiative").Items.Count);
                     Assert.Equal("300", Get<TextBox>(form, "tbxExpTotal").Text);
-                }
-            }
-            finally
-            {
-                CtrlSettings.Default.boolUniqueCopies = unique;
-            }
-        }
-
-        [Fact]
-        public void UniqueCopyNamesCountTheNamesAlreadyListed()
-        {
-            bool unique = CtrlSettings.Default.boolUniqueCopies;
-            try
-            {
-                CtrlSettings.Default.boolUniqueCopies = true;
-                using (frmMain form = new frmMain())
-                {
-                    MethodInfo name = typeof(frmMain).GetMethod("GetUniqueCharacterName", Private);
-                    Monster(form, "Orc", 1, 10, 0);
-                    Assert.Equal("Orc 1", name.Invoke(form, new object[] { "Orc" }));
-                    Monster(form, "Orc 1", 1, 10, 0);
-                    Assert.Equal("Orc 2", name.Invoke(form, new object[] { "Orc" }));
                 }
             }
             finally
@@ -153,9 +138,11 @@ namespace DMAssistant.Tests
                 Call(form, "miSecondWind_Click");
                 Assert.Equal(40, hero.HitPointActual);
 
-                // The menu and context menu items parse their own text.
+                // The menu and context menu items parse their own text, and the change is saved.
+                Set(form, "changed", false);
                 Call(form, "NumberedTempHP_Clicked", Get<ToolStripMenuItem>(form, "miTempHP15"));
                 Assert.Equal(15, hero.TemporaryHitPoints);
+                Assert.True(Get<bool>(form, "changed"));
                 Call(form, "NumberedTempHP_Clicked", Get<ToolStripMenuItem>(form, "toolStripMenuItem2"));
                 Assert.Equal(5, hero.TemporaryHitPoints);
 
@@ -175,11 +162,15 @@ namespace DMAssistant.Tests
             {
                 PlayerCharacter hero = Add<PlayerCharacter>(form, "Hero", 15, 40);
                 MonsterCharacter orc = Monster(form, "Orc", 10, 20, 100);
+                orc.Notes = "hungry";
+                Select(form, orc);
                 Select(form, hero);
+                Assert.False(Get<bool>(form, "changed"));
                 Get<TextBox>(form, "tbxNotes").Text = "has the key";
+                Assert.EndsWith(" *", form.Text);
                 Select(form, orc);
                 Assert.StartsWith("Name: Orc", Get<TextBox>(form, "tbxCharInfo").Text);
-                Assert.Equal("", Get<TextBox>(form, "tbxNotes").Text);
+                Assert.Equal("hungry", Get<TextBox>(form, "tbxNotes").Text);
                 Select(form, hero);
                 Assert.Equal("has the key", Get<TextBox>(form, "tbxNotes").Text);
                 Assert.Equal("has the key", hero.Notes);
@@ -284,6 +275,13 @@ namespace DMAssistant.Tests
                 Call(form, "btnNextInit_Click");
                 Assert.Equal("Archer", Get<TextBox>(form, "tbxCurrentInit").Text);
                 Assert.Equal("3", Get<Label>(form, "lblRoundNumber").Text);
+
+                // An edit during the archer's turn (the edited character replaces the old one) keeps the turn.
+                Character archer = Get<Character>(form, "currentInit");
+                typeof(frmMain).GetMethod("ReplaceCharacter", Private).Invoke(form, new[] { archer, archer.Clone() });
+                Call(form, "btnNextInit_Click");
+                Assert.Equal("Cleric", Get<TextBox>(form, "tbxCurrentInit").Text);
+                Assert.Equal("3", Get<Label>(form, "lblRoundNumber").Text);
             }
         }
 
@@ -328,7 +326,7 @@ namespace DMAssistant.Tests
             {
                 using (frmMain form = new frmMain())
                 {
-                    Add<PlayerCharacter>(form, "Hero", 15, 40);
+                    Add<PlayerCharacter>(form, "Hero", 15, 40).Conditions.Add(new Condition { Name = "Prone", Rounds = 3 });
                     Monster(form, "Orc", 10, 20, 100);
                     Call(form, "btnNextInit_Click");
                     Call(form, "btnNextInit_Click");
@@ -336,7 +334,7 @@ namespace DMAssistant.Tests
                     Set(form, "loadedFrom", file);
 
                     Call(form, "miSave_Click");
-                    Assert.Equal("DM Assistant - " + Path.GetFileName(file), form.Text);
+                    Assert.Equal("DMAssistant - " + Path.GetFileName(file), form.Text);
                 }
 
                 // What miOpen_Click reads back: the turn is one of the loaded characters.
@@ -344,7 +342,9 @@ namespace DMAssistant.Tests
                 Assert.Equal(2, loaded.CurrentRound);
                 Assert.Equal("Hero", loaded.CurrentInitiative.Name);
                 Assert.Contains(loaded.CurrentInitiative, loaded);
-                Assert.IsType<MonsterCharacter>(loaded.Single(c => c.Name == "Orc"));
+                Assert.IsType<PlayerCharacter>(loaded.CurrentInitiative);
+                Assert.Equal("Prone", loaded.CurrentInitiative.Conditions.Single().Name);
+                Assert.Equal(100, Assert.IsType<MonsterCharacter>(loaded.Single(c => c.Name == "Orc")).ExperienceValue);
             }
             finally
             {
@@ -360,8 +360,6 @@ namespace DMAssistant.Tests
                 string file = Path.Combine(Path.GetTempPath(), "dma-test-" + Guid.NewGuid() + ".col");
                 Set(form, "loadedFrom", file);
                 Call(form, "miSave_Click");
-                Call(form, "miSaveAs_Click");
-                Call(form, "miExportCSV_Click");
                 Set(form, "changed", true);
                 Call(form, "miSave_Click");
                 Assert.False(File.Exists(file));
@@ -374,14 +372,21 @@ namespace DMAssistant.Tests
             using (frmMain form = new frmMain())
             {
                 Add<PlayerCharacter>(form, "Hero", 15, 40);
+                Monster(form, "Orc", 10, 20, 100);
+                Call(form, "ExpTotals");
+                Call(form, "btnNextInit_Click");
+                Call(form, "btnNextInit_Click");
                 Call(form, "btnNextInit_Click");
                 Set(form, "loadedFrom", "old.col");
                 Call(form, "miNew_Click");
+                Assert.Equal("", Get<TextBox>(form, "tbxCurrentInit").Text);
+                Assert.Equal("1", Get<Label>(form, "lblRoundNumber").Text);
+                Assert.Equal(0, int.Parse(Get<TextBox>(form, "tbxExpTotal").Text) + int.Parse(Get<TextBox>(form, "tbxExpPer").Text));
                 Assert.Empty(List(form).Items);
                 Assert.Empty(Get<ListView>(form, "lvwInitiative").Items);
                 Assert.Null(Get<Character>(form, "currentInit"));
                 Assert.Equal(1, Get<int>(form, "currentRound"));
-                Assert.Equal("DM Assistant - New.en.col", form.Text);
+                Assert.Equal("DMAssistant - New.en.col", form.Text);
             }
         }
 

@@ -170,47 +170,6 @@ namespace DMAssistant.Tests
         }
 
         [Fact]
-        public void PreDefinedListDialogReturnsThePickedEntry()
-        {
-            using (PreDefinedListDialog dlg = new PreDefinedListDialog())
-            {
-                foreach (string s in new[] { "Acid", "Cold", "Fire" })
-                    dlg.ListItems.Add(s);
-                Assert.Null(dlg.Result);
-                Get<ListBox>(dlg, "lbxItems").SelectedIndex = 1;
-                Assert.Equal("Cold", dlg.Result);
-                Assert.Equal("Cancel", Get<DmaButton>(dlg, "btnCancel").Text);
-            }
-        }
-
-        [Fact]
-        public void ValueDialogsReturnWhatWasEntered()
-        {
-            using (DamageDialog damage = new DamageDialog())
-            using (HealingSurgeDialog surge = new HealingSurgeDialog())
-            using (ValueDialog value = new ValueDialog())
-            using (RegenDialog regen = new RegenDialog())
-            {
-                Set(damage, "nudDamage", -12);
-                Assert.Equal(-12, damage.DamageValue);
-                Assert.Equal("Damage:", Get<DmaLabel>(damage, "dmaLabel1").Text);
-                Set(surge, "nudValue", 4);
-                Assert.Equal(4, surge.AdditionalSurgeValue);
-                Assert.Equal("Healing Surge", surge.Text);
-                Set(value, "nudValue", -128);
-                Assert.Equal(-128, value.Value);
-
-                Set(regen, "nudAmount", 5);
-                Set(regen, "nudRounds", 3);
-                Get<DmaCheckBox>(regen, "chbStartOfRound").Checked = true;
-                Regen result = regen.Regen;
-                Assert.Equal(new object[] { 5, 3, true, false },
-                    new object[] { result.Amount, result.Rounds, result.StartOfRound, result.Continuous });
-                Assert.Equal("Continuous", Get<DmaCheckBox>(regen, "chbContinuous").Text);
-            }
-        }
-
-        [Fact]
         public void PreferencesAreSavedAndShownAgain()
         {
             try

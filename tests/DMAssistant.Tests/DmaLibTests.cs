@@ -109,37 +109,6 @@ namespace DMAssistant.Tests
         }
 
         [Fact]
-        public void CharacterCollectionSaveAndLoadKeepTheTurnAndTheRound()
-        {
-            string file = Path.GetTempFileName();
-            try
-            {
-                CharacterCollection collection = new CharacterCollection();
-                PlayerCharacter player = Make<PlayerCharacter>("Aria", 30);
-                player.Conditions.Add(new Condition { Name = "Prone", Rounds = 1 });
-                MonsterCharacter monster = Make<MonsterCharacter>("Orc", 20);
-                monster.ExperienceValue = 100;
-                collection.Add(player);
-                collection.Add(monster);
-                collection.CurrentInitiative = monster;
-                collection.CurrentRound = 3;
-                collection.Save(file);
-
-                CharacterCollection loaded = CharacterCollection.Load(file);
-                Assert.Equal(2, loaded.Count);
-                Assert.IsType<PlayerCharacter>(loaded[0]);
-                Assert.Equal("Prone", loaded[0].Conditions[0].Name);
-                Assert.Equal(100, ((MonsterCharacter)loaded[1]).ExperienceValue);
-                Assert.Same(loaded[1], loaded.CurrentInitiative);
-                Assert.Equal(3, loaded.CurrentRound);
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-        }
-
-        [Fact]
         public void LegacyConverterReadsAnEncounterManagerBattleFile()
         {
             string file = Path.GetTempFileName();

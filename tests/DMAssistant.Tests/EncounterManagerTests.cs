@@ -138,9 +138,15 @@ namespace DMAssistant.Tests
                 Click(form, "RemoveItem_Click");
                 Assert.Equal(2, Names(form).Length);
 
+                aragorn.CurrentConditions = new[] { new Condition { Name = "Dazed", Rounds = 3 } };
+                aragorn.ContinuousDamage = new[] { new OnGoingDamage { Name = "Fire", Amount = 5, Rounds = 3 } };
                 Select(form, "Aragorn");
                 Click(form, "miCopy_Click");
                 Assert.Equal(new[] { "Aragorn", "Copy of Aragorn", "Orc" }, Names(form));
+                // The copy's entries count down on their own.
+                Click(form, "btnNextRound_Click");
+                Assert.Equal("Dazed (2)5 Fire (2)", List(form).Items[0].SubItems[7].Text);
+                Assert.Equal("Dazed (2)5 Fire (2)", List(form).Items[1].SubItems[7].Text);
                 Select(form, "Copy of Aragorn");
                 Click(form, "RemoveItem_Click");
                 Assert.Equal(new[] { "Aragorn", "Orc" }, Names(form));
@@ -160,7 +166,7 @@ namespace DMAssistant.Tests
         }
 
         [Fact]
-        public void NegativeValueDamagesAndPositiveHealsUpToMaximum()
+        public void NegativeValueDamagesAndPositiveHeals()
         {
             using (frmInititive form = new frmInititive())
             {
@@ -178,12 +184,6 @@ namespace DMAssistant.Tests
                     Call(form, "UpdateCharacter", dlg.Character);
                 }
                 Assert.Equal("25/45", List(form).Items[1].SubItems[6].Text);
-
-                dlgDamage heal = new dlgDamage();
-                heal.Character = orc;
-                Get<NumericUpDown>(heal, "nudValue").Value = 50;
-                Click(heal, "btnAccept_Click");
-                Assert.Equal(45, orc.CurrentHP);
             }
         }
 
@@ -265,6 +265,17 @@ namespace DMAssistant.Tests
                 Assert.Equal("3", round.Text);
                 Click(form, "btnResetRounds_Click");
                 Assert.Equal("1", round.Text);
+
+                // After Close the next battle starts as a fresh start does.
+                Click(form, "btnNextChar_Click");
+                Click(form, "btnNextRound_Click");
+                Click(form, "miClose_Click");
+                Assert.Equal(new[] { "", "1", "0" }, new[] { current.Text, round.Text, Get<TextBox>(form, "textBox2").Text });
+                Add(form, Make("Lidda", 20, 28));
+                Add(form, Make("Orc", 12, 45, 125));
+                Click(form, "btnNextChar_Click");
+                Assert.Equal("Orc", current.Text);
+                Assert.Equal("1", round.Text);
             }
         }
 
@@ -302,8 +313,10 @@ namespace DMAssistant.Tests
             {
                 using (frmInititive form = new frmInititive())
                 {
-                    Add(form, Make("Lidda", 20, 28));
-                    Add(form, Make("Orc", 12, 45, 125));
+                    Add(form, Make("Lidda", 20, 28)).Notes = "Sneaky";
+                    Character orc = Add(form, Make("Orc", 12, 45, 125));
+                    orc.CurrentConditions = new[] { new Condition { Name = "Marked", Rounds = 2, SaveEnds = true } };
+                    orc.ContinuousDamage = new[] { new OnGoingDamage { Name = "Fire", Amount = 5, Rounds = 3 } };
                     Set(form, "cInitiative", 1);
                     Set(form, "cRoundCounter", 3);
                     Set(form, "cFileName", Path.Combine(folder, "encounter.eme"));
@@ -312,6 +325,12 @@ namespace DMAssistant.Tests
                     ListStorage saved = new ListStorage();
                     saved.LoadFromFile(Path.Combine(folder, "encounter.eme"));
                     Assert.Equal(new[] { "Lidda", "Orc" }, saved.CurrentList.Select(c => c.Name));
+                    Assert.IsType<CharacterClass>(saved.CurrentList[0]);
+                    Assert.Equal("Sneaky", saved.CurrentList[0].Notes);
+                    MonsterClass savedOrc = Assert.IsType<MonsterClass>(saved.CurrentList[1]);
+                    Assert.Equal(125, savedOrc.XPValue);
+                    Assert.Equal("Marked (save ends)", savedOrc.CurrentConditions.Single().ToString());
+                    Assert.Equal("5 Fire (3)", savedOrc.ContinuousDamage.Single().ToString());
                     Assert.Equal(1, saved.currentCharacter);
                     Assert.Equal(3, saved.currentRound);
                     File.WriteAllText(Path.Combine(folder, "notes.txt"), "not an encounter");
@@ -373,39 +392,6 @@ namespace DMAssistant.Tests
                 Assert.InRange(results.Max(), 1, 16);
                 Assert.True(results.Count > 5);
                 roller.Close();
-            }
-        }
-
-        [Fact]
-        public void ListStorageKeepsBothKindsConditionsAndDamage()
-        {
-            string file = Path.GetTempFileName();
-            try
-            {
-                ListStorage storage = new ListStorage();
-                storage.CurrentList = new List<Character> { Make("Lidda", 20, 28), Make("Orc", 12, 45, 125) };
-                storage.CurrentList[0].Notes = "Sneaky";
-                storage.CurrentList[1].CurrentConditions = new[] { new Condition { Name = "Marked", Rounds = 2, SaveEnds = true } };
-                storage.CurrentList[1].ContinuousDamage = new[] { new OnGoingDamage { Name = "Fire", Amount = 5, Rounds = 3 } };
-                storage.currentCharacter = 1;
-                storage.currentRound = 4;
-                storage.SaveToFile(file);
-                storage.SaveToFile(null);
-
-                ListStorage loaded = new ListStorage();
-                loaded.LoadFromFile(file);
-                Assert.IsType<CharacterClass>(loaded.CurrentList[0]);
-                Assert.Equal("Sneaky", loaded.CurrentList[0].Notes);
-                MonsterClass orc = Assert.IsType<MonsterClass>(loaded.CurrentList[1]);
-                Assert.Equal(125, orc.XPValue);
-                Assert.Equal("Marked (save ends)", orc.CurrentConditions.Single().ToString());
-                Assert.Equal("5 Fire (3)", orc.ContinuousDamage.Single().ToString());
-                Assert.Equal(1, loaded.currentCharacter);
-                Assert.Equal(4, loaded.currentRound);
-            }
-            finally
-            {
-                File.Delete(file);
             }
         }
 

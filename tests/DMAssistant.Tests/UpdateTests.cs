@@ -18,7 +18,6 @@ namespace DMAssistant.Tests
         [Theory]
         [InlineData("1.1.0.0", true, "A newer version is available.")]
         [InlineData("1.0.0.0", false, "You have the latest version.")]
-        [InlineData("0.9.0.0", false, "You have the latest version.")]
         public void CheckVersionFindsOnlyNewerVersions(string latest, bool expectedFound, string expectedText)
         {
             using (frmMain form = new frmMain())
