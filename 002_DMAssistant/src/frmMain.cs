@@ -195,8 +195,7 @@ namespace DMAssistant
             currentRound = 1;
             RefreshInitList();
             ExpTotals();
-            tbxCurrentInit.Clear();
-            lblRoundNumber.Text = currentRound.ToString();
+            btnCompleteEncounter_Click(sender, e);
 			changed = false;
 			loadedFrom = string.Empty;
 			UpdateTitleText();
