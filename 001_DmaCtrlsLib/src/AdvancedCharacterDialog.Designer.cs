@@ -300,7 +300,7 @@ namespace DmaCtrlsLib
             // 
             resources.ApplyResources(this.nudSpeed, "nudSpeed");
             this.nudSpeed.Maximum = new decimal(new int[] {
-            255,
+            127,
             0,
             0,
             0});
@@ -663,7 +663,7 @@ namespace DmaCtrlsLib
             resources.ApplyResources(this.dmaLabel1, "dmaLabel1");
             this.dmaLabel1.Name = "dmaLabel1";
             this.dmaLabel1.TranslationCode = "lbl025";
-            this.dmaLabel1.TranslationEngine = null;
+            this.dmaLabel1.TranslationEngine = this.translationEngine1;
             // 
             // tbxAttackName
             // 

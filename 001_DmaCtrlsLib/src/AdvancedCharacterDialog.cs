@@ -85,8 +85,8 @@ namespace DmaCtrlsLib
         private void dmaLinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Rolls one d20 and adds the bonus, e.g. bonus 3 and roll 14 give an initiative score
-            // of 17. The result must stay within the score box's range of -125 to 125.
-            nudInitScore.Value = nudInitBonus.Value + DmaCalc.DiceRoller(20, 1, randomizer);
+            // of 17. A result above the score box's maximum of 125 is shown as 125.
+            nudInitScore.Value = Math.Min(nudInitScore.Maximum, nudInitBonus.Value + DmaCalc.DiceRoller(20, 1, randomizer));
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
@@ -202,9 +202,8 @@ namespace DmaCtrlsLib
         {
             MonsterCharacter newMonster = new MonsterCharacter();
             newMonster.ExperienceValue = (int)numericUpDown1.Value;
-            // The defense, initiative and speed boxes are limited to -125..125, inside the sbyte
-            // range. Speed can reach 255, which does not fit an sbyte, so values above 127 come
-            // out negative.
+            // The defense and initiative boxes are limited to -125..125 and speed to 0..127, inside
+            // the sbyte range.
             newMonster.ArmorClass = (sbyte)nudDefenseAC.Value;
             newMonster.Fortitude = (sbyte)nudDefenseFort.Value;
             newMonster.InitiativeBonus = (sbyte)nudInitBonus.Value;

@@ -260,6 +260,7 @@ namespace DmaCtrlsLib
                 // The text box is changed only on OK, so cancelling keeps what the user typed.
                 this.tbxCondition.Text = pdList.Result;
             }
+            pdList.Dispose();
 
         }
 

@@ -10,6 +10,16 @@ public partial class PreferenceDialog : Form
 		Translate();
 	} //================== End Of Constructor
 	//-------------------------------------------
+	private string cultureOnOpen = Properties.Settings.Default.strCulture;
+	//-------------------------------------------
+	protected override void OnFormClosed(FormClosedEventArgs e)
+	{ //A language that was picked and then cancelled is not kept.
+		if (this.DialogResult != DialogResult.OK)
+		{ Properties.Settings.Default.strCulture = cultureOnOpen;
+		}//End of IF
+		base.OnFormClosed(e);
+	}	//====================== End Of Procedure
+	//-------------------------------------------
 	private void btnAccept_Click(object sender, EventArgs e)
 	{ Properties.Settings.Default.byteCharDoublClick = 
 			(byte)this.comboBox1.SelectedIndex;

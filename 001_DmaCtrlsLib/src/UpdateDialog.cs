@@ -48,7 +48,14 @@ public partial class UpdateDialog : Form
 	//------------------------------------------
 	private void btnWhatsnew_Click(object sender, EventArgs e)
 	{ WebRequest request =  WebRequest.Create("http://updates.example/downloads/WhatsNew.txt");
-		WebResponse result = request.GetResponse();
+		WebResponse result;
+		try
+		{ result = request.GetResponse();
+		}
+		catch (WebException ex)
+		{ MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return;
+		} //End of try
 		System.IO.StreamReader text = new System.IO.StreamReader(result.GetResponseStream());
 		//
 		ReaderForm reader = new ReaderForm();
@@ -56,6 +63,7 @@ public partial class UpdateDialog : Form
 		text.Close();
 		//
 		reader.ShowDialog();
+		reader.Dispose();
 	} //====================== End Of Function
 	//------------------------------------------
 	private void TranslateControls()

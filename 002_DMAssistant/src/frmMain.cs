@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Net;
 using System.Reflection;
@@ -87,9 +88,9 @@ namespace DMAssistant
 				return;
 			}
 			DamageDialog dlg = new DamageDialog();
-			// The dialog result is not checked, so closing the dialog still applies whatever
-			// DamageValue holds.
-			dlg.ShowDialog();
+			// Cancelling or closing the dialog applies no damage.
+			if (dlg.ShowDialog() != DialogResult.OK)
+				return;
 			c.TakeDamage(dlg.DamageValue);
 			RefreshInitList();
         }
@@ -164,13 +165,13 @@ namespace DMAssistant
 			if (open.ShowDialog() != DialogResult.OK)
                 return;
 
-            loadedFrom = open.FileName;
-
-            // Only .col files are read. Any other choice leaves the list unchanged.
-            if (Path.GetExtension(loadedFrom) != ".col")
+            // Only .col files are read. Any other choice leaves the list and the save target
+            // unchanged.
+            if (Path.GetExtension(open.FileName) != ".col")
                 return;
 
-			DmaLib.CharacterCollection characters = DmaLib.CharacterCollection.Load(loadedFrom);
+			DmaLib.CharacterCollection characters = DmaLib.CharacterCollection.Load(open.FileName);
+            loadedFrom = open.FileName;
 			lbxCharacters.Items.Clear();
 
 			foreach (Character c in characters)
@@ -419,14 +420,31 @@ namespace DMAssistant
 
             System.Net.WebRequest webRequest = System.Net.WebRequest.Create(uriUpdate);
             // Blocking call on the UI thread. The first line of the response is taken as the
-            // latest version string.
-            System.Net.WebResponse resp = webRequest.GetResponse();
+            // latest version string. An unreachable server, an error reply or a first line that
+            // is no version is reported like a missing connection.
+            string latestVersion = null;
+            try
+            {
+                System.Net.WebResponse resp = webRequest.GetResponse();
 
-            Stream theData = resp.GetResponseStream();
-            StreamReader reader = new StreamReader(theData);
+                Stream theData = resp.GetResponseStream();
+                StreamReader reader = new StreamReader(theData);
 
-            string latestVersion = reader.ReadLine();
-            reader.Close();
+                latestVersion = reader.ReadLine();
+                reader.Close();
+            }
+            catch (System.Net.WebException)
+            {
+            }
+            Version parsed;
+            if (!Version.TryParse(latestVersion, out parsed))
+            {
+                MessageBox.Show(translationEngine1.GetText("message008"),
+                                translationEngine1.GetText("window012"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lblStatusMessage.Text = string.Empty;
+                return;
+            }
 
             Assembly assmb = Assembly.GetExecutingAssembly();
             AssemblyName assmbVersion = assmb.GetName();
@@ -824,12 +842,12 @@ namespace DMAssistant
             }
 
             // Grouped thousands. For example, 1234 is shown as "1,234".
-            tbxExpTotal.Text = string.Format("{0:0,0}", total);
+            tbxExpTotal.Text = string.Format("{0:#,0}", total);
 
             // Integer division drops the remainder. For example, 1000 XP for 3 players gives 333.
             // With no players or no XP the total is shown instead.
             if (total > 0 && playerCount > 0)
-                tbxExpPer.Text = string.Format("{0:0,0}", (total / playerCount));
+                tbxExpPer.Text = string.Format("{0:#,0}", (total / playerCount));
             else
                 tbxExpPer.Text = tbxExpTotal.Text;
         }
@@ -917,9 +935,16 @@ namespace DMAssistant
             PingReply response;
             bool internetPresent = false;
 
-            // The second argument is a timeout of 80 milliseconds. A slow reply counts as being
-            // offline.
-            response = ping.Send("www.yahoo.com", 80);
+            // The second argument is a timeout of 80 milliseconds. A slow reply, or a host that
+            // cannot be looked up, counts as being offline.
+            try
+            {
+                response = ping.Send("www.yahoo.com", 80);
+            }
+            catch (Exception ex) when (ex is PingException || ex is System.Net.Sockets.SocketException)
+            {
+                return internetPresent;
+            }
 
             if (response.Status == IPStatus.Success)
             {
@@ -951,6 +976,10 @@ namespace DMAssistant
                     if(c.Name == originalName || c.Name == tmp)
                         counter++;
                 }
+                // The list is sorted, so "Orc 10" comes before "Orc 2" and the pass can stop at a
+                // name that is taken. Step past any such name.
+                while (lbxCharacters.Items.Cast<Character>().Any(c => c.Name == originalName + " " + counter))
+                    counter++;
 
                 return originalName + " " + counter;
             }

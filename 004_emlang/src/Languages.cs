@@ -44,10 +44,12 @@ namespace emlang
 
         public void SetText(Label label)
         {
+            if (label.Tag == null) return;
             label.Text = GetString(label.Tag);
         }
         public void SetText(GroupBox groupbox)
         {
+            if (groupbox.Tag == null) return;
             groupbox.Text = GetString(groupbox.Tag);
         }
         public void SetText(TextBox textbox)
@@ -58,6 +60,7 @@ namespace emlang
         }
         public void SetText(Button button)
         {
+            if (button.Tag == null) return;
             button.Text = GetString(button.Tag);
         }
         public void SetText(NumericUpDown numericupdown)
@@ -65,10 +68,12 @@ namespace emlang
         }
         public void SetText(CheckBox checkbox)
         {
+            if (checkbox.Tag == null) return;
             checkbox.Text = GetString(checkbox.Tag);
         }
         public void SetText(Form form)
         {
+            if (form.Tag == null) return;
             form.Text = GetString(form.Tag);
         }
 

@@ -60,9 +60,9 @@ namespace EncounterManager
             foreach (OnGoingDamage od in ContinuousDamage)
                 damage.Add(od);
 
-            // Removes entries whose text matches the name. Going forward, the entry after a
-            // removed one is skipped, so of two adjacent matches only the first goes.
-            for (int i = 0; i < damage.Count; i++)
+            // Removes every entry whose text matches the name. Going backward, no entry is skipped
+            // after a removal.
+            for (int i = damage.Count - 1; i >= 0; i--)
                 if (damage[i].ToString() == name)
                     damage.Remove(damage[i]);
 
@@ -149,7 +149,7 @@ namespace EncounterManager
             foreach (Condition c in CurrentConditions)
                 cond.Add(c);
 
-            for (int i = 0; i < cond.Count; i++)
+            for (int i = cond.Count - 1; i >= 0; i--)
                 if (cond[i].ToString() == name)
                     cond.Remove(cond[i]);
 

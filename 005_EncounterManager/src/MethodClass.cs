@@ -78,9 +78,9 @@ namespace EncounterManager
 				item.SubItems.Add(character.Reflex.ToString());
 				item.SubItems.Add(character.Will.ToString());
 				item.SubItems.Add(string.Format("{0}/{1}",character.CurrentHP,character.MaxHP));
-				// Either part may be null, which concatenates as empty; conditions and ongoing
-				// damage then run together with no separator between them.
-				item.SubItems.Add(ConditionItems(character) + OnGoingDamageItems(character));
+				// Either part may be null, which concatenates as empty; the comma that joins them is
+				// trimmed when one is missing.
+				item.SubItems.Add((ConditionItems(character) + "," + OnGoingDamageItems(character)).Trim(','));
 
 				item.Tag = character.ID;
 				

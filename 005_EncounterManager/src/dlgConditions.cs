@@ -130,11 +130,10 @@ namespace EncounterManager
 
             dlg.List = data;
 
-            dlg.ShowDialog();
-
-            // This runs whatever the dialog returned, so closing the picker without a choice
-            // overwrites the textbox with the picker's SelectedItem.
-            tbxCondition.Text = dlg.SelectedItem;
+            // Closing the picker without a choice keeps what was typed.
+            if (dlg.ShowDialog() == DialogResult.OK)
+                tbxCondition.Text = dlg.SelectedItem;
+            dlg.Dispose();
         }
     }
 }

@@ -28,6 +28,15 @@ namespace EncounterManager
             UpdateUI();
 
         }
+        /// <summary>
+        /// Ctrl+C in a text box copies its selected text rather than running the Copy menu item.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == miCopy.ShortcutKeys && ActiveControl is TextBox)
+                return false;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
         void OnCharacterListChanged()
         {
             // Sort first and then renumber, so that each ID equals the character's position in the
@@ -124,12 +133,12 @@ namespace EncounterManager
                 }
             }
             // For example, 12500 is shown as "12,500".
-            textBox1.Text = string.Format("{0:0,0}",xptotal);
+            textBox1.Text = string.Format("{0:#,0}",xptotal);
             if (chartotal != 0 && xptotal != 0)
             {
                 // This is integer division, so 1,250 XP across 4 characters shows 312. When either
                 // total is zero, there is nothing to share.
-                textBox2.Text = string.Format("{0:0,0}", (xptotal / chartotal));
+                textBox2.Text = string.Format("{0:#,0}", (xptotal / chartotal));
             }
             else
                 textBox2.Text = "0";
@@ -233,9 +242,11 @@ namespace EncounterManager
         /// <param name="e"></param>
         private void Open_Click(object sender, EventArgs e)
         {              
-            cFileName = MethodClass.OpenFile(Properties.Settings.Default.strSaveFileFilter, Properties.Settings.Default.savCharacters);
-            if (string.IsNullOrEmpty(cFileName))
+            // A cancelled dialog keeps the current file name for the next save.
+            string file = MethodClass.OpenFile(Properties.Settings.Default.strSaveFileFilter, Properties.Settings.Default.savCharacters);
+            if (string.IsNullOrEmpty(file))
                 return;
+            cFileName = file;
             ListStorage ls = new ListStorage();
             ls.LoadFromFile(cFileName);
             // The loaded list replaces the current one, whereas importing an encounter appends to
@@ -246,7 +257,11 @@ namespace EncounterManager
             tbxRound.Text = cRoundCounter.ToString();
             
             OnCharacterListChanged();
-            SelectNextInitiative();
+            // A battle saved after Reset Initiative (-1) or with its turn past the last character
+            // names nobody until Next Character.
+            tbxCurrentChar.Clear();
+            if (cInitiative >= 0 && cInitiative < lstCharacters.Count)
+                SelectNextInitiative();
         }
 
         private void ChangeStats_Click(object sender, EventArgs e)

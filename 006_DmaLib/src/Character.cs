@@ -21,8 +21,7 @@ namespace DmaLib
 			attackStorage = new AttackCollection();
 			regen = new Regen();
 
-			// Handlers attach only to the collections made here. A collection swapped in through
-			// SetConditions or SetDamages raises no Collection_Changed.
+			// SetConditions and SetDamages move the handler to the collection they swap in.
 			conditionStorage.CollectionChanged += new
 				EventHandler(Collection_Changed);
 			damageStorage.CollectionChanged += new
@@ -330,11 +329,11 @@ namespace DmaLib
 		#region States
 
 		/// <summary>
-		/// Starts true, so a new character already reads as having used second wind.
+		/// Starts true, so a new character has second wind available.
 		/// </summary>
 		private bool secondWind = true;
 		/// <summary>
-		/// True if this character has used second wind.
+		/// True while this character may still use second wind.
 		/// </summary>
 		public bool SecondWind
 		{
@@ -505,7 +504,7 @@ namespace DmaLib
 
 			DMAHitPointEventArgs e = new DMAHitPointEventArgs(
 				hitPointActual,
-				value);
+				hitPointActual - Math.Max(0, value - tempHitPoints));
 			this.OnDamaged(e);
 			// A Damaged handler may set Cancel to stop the damage. It then changes nothing and
 			// raises no PropertyChanged.
@@ -653,9 +652,11 @@ namespace DmaLib
 		/// </summary>
 		public void SetConditions(ConditionCollection collection)
 		{
-			// Replaces the collection without moving the change-event subscription to the new one.
-			// A null argument makes later end-of-round processing throw.
+			// The change-event subscription moves to the new collection. A null argument makes
+			// later end-of-round processing throw.
+			conditionStorage.CollectionChanged -= Collection_Changed;
 			conditionStorage = collection;
+			conditionStorage.CollectionChanged += Collection_Changed;
 			DMAPropertyEventArgs collectionNarg = new DMAPropertyEventArgs(
 				"Conditions", collection);
 			this.OnPropertyChanged(collectionNarg);
@@ -666,7 +667,9 @@ namespace DmaLib
 		/// </summary>
 		public void SetDamages(DamageCollection collection)
 		{
+			damageStorage.CollectionChanged -= Collection_Changed;
 			damageStorage = collection;
+			damageStorage.CollectionChanged += Collection_Changed;
 			DMAPropertyEventArgs collectionNarg = new DMAPropertyEventArgs(
 				"Damages", collection);
 			this.OnPropertyChanged(collectionNarg);
@@ -740,12 +743,15 @@ namespace DmaLib
 		public Object Clone()
 		{
 			// The clone gets conditions, damages and Regen of its own, so its effects count down and
-			// end apart from the original's. Attacks stay shared, and its events are the same delegates.
+			// end apart from the original's, and their changes reach the copy's own events. Attacks stay
+			// shared, and its events are the same delegates.
 			Character copy = (Character)this.MemberwiseClone();
 			copy.conditionStorage = new ConditionCollection();
+			copy.conditionStorage.CollectionChanged += copy.Collection_Changed;
 			foreach (Condition c in conditionStorage)
 				copy.conditionStorage.Add(new Condition { Name = c.Name, Rounds = c.Rounds, SaveEnds = c.SaveEnds });
 			copy.damageStorage = new DamageCollection();
+			copy.damageStorage.CollectionChanged += copy.Collection_Changed;
 			foreach (Damage d in damageStorage)
 				copy.damageStorage.Add(new Damage { Name = d.Name, DamageValue = d.DamageValue, Rounds = d.Rounds, SaveEnds = d.SaveEnds });
 			copy.regen = new Regen { Amount = regen.Amount, Rounds = regen.Rounds, StartOfRound = regen.StartOfRound, Continuous = regen.Continuous };
@@ -803,9 +809,9 @@ namespace DmaLib
 
 		public virtual String ToCsvString()
 		{
-			// Reflex is not in this line, and the last column is true only for monsters.
-			return String.Format("{0},{1},{2},{3},{4},{5},{6},{7}",
-				name, initBonus, hitPointsMax, armorClass, fort, will, speed, this is MonsterCharacter);
+			// The last column is true only for monsters.
+			return String.Format("{0},{1},{2},{3},{4},{5},{6},{7},{8}",
+				name, initBonus, hitPointsMax, armorClass, fort, reflex, will, speed, this is MonsterCharacter);
 		}
 		#endregion
 

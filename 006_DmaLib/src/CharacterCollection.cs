@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
 
@@ -27,6 +30,8 @@ namespace DmaLib
 				return new CharacterCollection();
 			}
 			BinaryFormatter formatter = new BinaryFormatter();
+			// Only this library's types, and lists of them, are read from the file.
+			formatter.Binder = new EncounterBinder();
 			
             using (Stream stream = File.OpenRead(filename))
 			{
@@ -44,6 +49,23 @@ namespace DmaLib
 			}
 			DMCollectionSavedEventArgs e = new DMCollectionSavedEventArgs(filename);
 			OnCollectionSaved(e);
+		}
+
+		/// <summary>
+		/// Gives the types that a saved encounter holds and refuses any other.
+		/// </summary>
+		private sealed class EncounterBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = Type.GetType(typeName + ", " + assemblyName, false);
+				Assembly library = typeof(Character).Assembly;
+				if (type != null && (type.Assembly == library || (type.IsGenericType
+					&& type.GetGenericTypeDefinition() == typeof(List<>)
+					&& type.GetGenericArguments()[0].Assembly == library)))
+					return type;
+				throw new SerializationException(String.Format("{0} is not part of an encounter.", typeName));
+			}
 		}
 
 	}  //end of CharacterCollection

@@ -29,8 +29,7 @@ namespace DmaLib
 
 		public Int64 Difference
 		{
-			// This subtracts the original value from itself, so Difference is always 0.
-			get { return hitPointsOriginal - hitPointsOriginal; }
+			get { return hitPointsNew - hitPointsOriginal; }
 		}
 
 		public bool Cancel

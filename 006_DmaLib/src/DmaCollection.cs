@@ -64,14 +64,13 @@ namespace DmaLib
 
 		public void Clear()
 		{
-			base.ClearItems();
+			ClearItems();
 		}
 
 		public void Insert(T item)
 		{
-			// Inserts before the current last element. On an empty collection the index is -1 and
-			// List<T>.Insert throws.
-			base.Items.Insert(this.Count - 1, item);
+			// Inserts before the current last element, or as the first one into an empty collection.
+			base.Items.Insert(Math.Max(this.Count - 1, 0), item);
 			OnCollectionChanged(new EventArgs());
 		}
 

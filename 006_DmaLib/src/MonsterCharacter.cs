@@ -55,11 +55,11 @@ namespace DmaLib
 
 		public override string ToCsvString()
 		{
-			// The eighth column is always true here, and ExperienceValue is appended as a ninth
+			// The ninth column is always true here, and ExperienceValue is appended as a tenth
 			// column.
-			return String.Format("{0},{1},{2},{3},{4},{5},{6},{7},{8}",
+			return String.Format("{0},{1},{2},{3},{4},{5},{6},{7},{8},{9}",
 				Name, InitiativeBonus, HitPointsMax, ArmorClass,
-				Fortitude, Will, Speed, (this is MonsterCharacter), ExperienceValue);
+				Fortitude, Reflex, Will, Speed, (this is MonsterCharacter), ExperienceValue);
 		}
 
 		/// <summary>

@@ -103,6 +103,7 @@ namespace DMAssistant.Tests
                 Assert.True(Get<Panel>(dlg, "pnlMonsterControls").Enabled);
                 Get<DmaCheckBox>(dlg, "chbMinion").Checked = true;
                 Set(dlg, "numericUpDown1", 25);
+                Get<NumericUpDown>(dlg, "nudSpeed").Text = "200";
                 Call(dlg, "btnOK_Click");
 
                 MonsterCharacter monster = Assert.IsType<MonsterCharacter>(dlg.Character);
@@ -110,6 +111,7 @@ namespace DMAssistant.Tests
                 Assert.Equal(1, monster.HitPointsMax);
                 Assert.Equal(1, monster.HitPointActual);
                 Assert.Equal(25, monster.ExperienceValue);
+                Assert.Equal(127, monster.Speed);
             }
         }
 

@@ -26,14 +26,53 @@ namespace DMAssistant.Tests
         {
             PlayerCharacter player = Make<PlayerCharacter>("Aria", 30);
             player.TemporaryHitPoints = 3;
+            int announced = 0;
+            player.Damaged += (sender, e) => announced = e.NewHitPoints;
             player.TakeDamage(7);
             Assert.Equal(0, player.TemporaryHitPoints);
             Assert.Equal(26, player.HitPointActual);
+            Assert.Equal(26, announced);
 
             player.TakeDamage(-2);
             Assert.Equal(28, player.HitPointActual);
             player.HealingSurge(5);
             Assert.Equal(30, player.HitPointActual);
+        }
+
+        [Fact]
+        public void CollectionChangesReachTheCharacterAfterASwap()
+        {
+            PlayerCharacter player = Make<PlayerCharacter>("Aria", 30);
+            int changes = 0;
+            player.CollectionChanged += (sender, collection) => changes++;
+            player.SetConditions(new ConditionCollection());
+            player.Conditions.Add(new Condition { Name = "Dazed", Rounds = 1 });
+            player.SetDamages(new DamageCollection());
+            player.Damages.Add(new Damage { Name = "Fire", DamageValue = 5, Rounds = 2 });
+            Assert.Equal(2, changes);
+
+            player.Conditions.Clear();
+            Assert.Equal(3, changes);
+            player.Conditions.Insert(new Condition { Name = "Marked", Rounds = 2 });
+            Assert.Equal("Marked", Assert.Single(player.Conditions).Name);
+            Assert.Equal(4, changes);
+        }
+
+        [Fact]
+        public void CsvLinesKeepEachDefenseInItsColumn()
+        {
+            MonsterCharacter orc = Make<MonsterCharacter>("Orc", 40);
+            orc.InitiativeBonus = 2;
+            orc.ArmorClass = 15;
+            orc.Fortitude = 13;
+            orc.Reflex = 12;
+            orc.Will = 11;
+            orc.Speed = 6;
+            orc.ExperienceValue = 100;
+            Assert.Equal("Orc,2,40,15,13,12,11,6,True,100", orc.ToCsvString());
+            PlayerCharacter player = Make<PlayerCharacter>("Aria", 30);
+            player.Reflex = 16;
+            Assert.Equal("Aria,0,30,0,0,16,0,0,False", player.ToCsvString());
         }
 
         [Fact]

@@ -143,10 +143,17 @@ namespace DMAssistant.Tests
                 Select(form, "Aragorn");
                 Click(form, "miCopy_Click");
                 Assert.Equal(new[] { "Aragorn", "Copy of Aragorn", "Orc" }, Names(form));
+                // Ctrl+C in the notes box is left to the box.
+                Select(form, "Aragorn");
+                TextBox notes = Get<TextBox>(form, "tbxNotes");
+                form.ActiveControl = notes;
+                Message key = Message.Create(notes.Handle, 0x100, (IntPtr)Keys.C, IntPtr.Zero);
+                Assert.False((bool)Call(form, "ProcessCmdKey", key, Keys.Control | Keys.C));
+                Assert.Equal(3, Names(form).Length);
                 // The copy's entries count down on their own.
                 Click(form, "btnNextRound_Click");
-                Assert.Equal("Dazed (2)5 Fire (2)", List(form).Items[0].SubItems[7].Text);
-                Assert.Equal("Dazed (2)5 Fire (2)", List(form).Items[1].SubItems[7].Text);
+                Assert.Equal("Dazed (2),5 Fire (2)", List(form).Items[0].SubItems[7].Text);
+                Assert.Equal("Dazed (2),5 Fire (2)", List(form).Items[1].SubItems[7].Text);
                 Select(form, "Copy of Aragorn");
                 Click(form, "RemoveItem_Click");
                 Assert.Equal(new[] { "Aragorn", "Orc" }, Names(form));
@@ -217,7 +224,7 @@ namespace DMAssistant.Tests
                 Get<NumericUpDown>(ong, "nudAmount").Value = 5;
                 Click(ong, "btnAdd_Click");
                 Call(form, "UpdateCharacter", ong.Character);
-                Assert.Equal("Dazed (2),Marked (save ends)5 Fire (1)", List(form).Items[1].SubItems[7].Text);
+                Assert.Equal("Dazed (2),Marked (save ends),5 Fire (1)", List(form).Items[1].SubItems[7].Text);
 
                 dlgPredefinedItems pick = new dlgPredefinedItems();
                 pick.List = "Acid,Cold,Fire";
