@@ -743,8 +743,8 @@ namespace DmaLib
 		public Object Clone()
 		{
 			// The clone gets conditions, damages and Regen of its own, so its effects count down and
-			// end apart from the original's, and their changes reach the copy's own events. Attacks stay
-			// shared, and its events are the same delegates.
+			// end apart from the original's; its new collections report changes as the original's do.
+			// Attacks stay shared, and its events are the same delegates.
 			Character copy = (Character)this.MemberwiseClone();
 			copy.conditionStorage = new ConditionCollection();
 			copy.conditionStorage.CollectionChanged += copy.Collection_Changed;
