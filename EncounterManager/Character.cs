@@ -218,10 +218,7 @@ namespace EncounterManager
             int diff = other.Initiative.CompareTo(this.Initiative);
 
             if (diff == 0)
-            {
-                int bonus = other.InitiativeBonus.CompareTo(this.InitiativeBonus);
-                return bonus;
-            }
+                return other.InitiativeBonus.CompareTo(this.InitiativeBonus);
             else
                 return diff;
         }

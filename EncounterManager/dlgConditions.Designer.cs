@@ -31,17 +31,17 @@ namespace EncounterManager
             this.gbxConditions = new System.Windows.Forms.GroupBox();
             this.btnSelector = new System.Windows.Forms.Button();
             this.tbxCondition = new System.Windows.Forms.TextBox();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.nudRounds = new System.Windows.Forms.NumericUpDown();
             this.btnAdd = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.gbxApplied = new System.Windows.Forms.GroupBox();
             this.lbxApplied = new System.Windows.Forms.ListBox();
             this.btnRemove = new System.Windows.Forms.Button();
-            this.btnCance = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.btnAccept = new System.Windows.Forms.Button();
             this.chbSave = new System.Windows.Forms.CheckBox();
             this.gbxConditions.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRounds)).BeginInit();
             this.gbxApplied.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -50,7 +50,7 @@ namespace EncounterManager
             this.gbxConditions.Controls.Add(this.chbSave);
             this.gbxConditions.Controls.Add(this.btnSelector);
             this.gbxConditions.Controls.Add(this.tbxCondition);
-            this.gbxConditions.Controls.Add(this.numericUpDown1);
+            this.gbxConditions.Controls.Add(this.nudRounds);
             this.gbxConditions.Controls.Add(this.btnAdd);
             this.gbxConditions.Controls.Add(this.label1);
             this.gbxConditions.Location = new System.Drawing.Point(12, 12);
@@ -79,24 +79,24 @@ namespace EncounterManager
             this.tbxCondition.Size = new System.Drawing.Size(254, 20);
             this.tbxCondition.TabIndex = 9;
             // 
-            // numericUpDown1
+            // nudRounds
             // 
-            this.numericUpDown1.Location = new System.Drawing.Point(92, 45);
-            this.numericUpDown1.Maximum = new decimal(new int[] {
+            this.nudRounds.Location = new System.Drawing.Point(92, 45);
+            this.nudRounds.Maximum = new decimal(new int[] {
             250,
             0,
             0,
             0});
-            this.numericUpDown1.Minimum = new decimal(new int[] {
+            this.nudRounds.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Size = new System.Drawing.Size(78, 20);
-            this.numericUpDown1.TabIndex = 8;
-            this.numericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.numericUpDown1.Value = new decimal(new int[] {
+            this.nudRounds.Name = "nudRounds";
+            this.nudRounds.Size = new System.Drawing.Size(78, 20);
+            this.nudRounds.TabIndex = 8;
+            this.nudRounds.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.nudRounds.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -155,17 +155,17 @@ namespace EncounterManager
             this.btnRemove.UseVisualStyleBackColor = true;
             this.btnRemove.Click += new System.EventHandler(this.btnRemove_Click);
             // 
-            // btnCance
+            // btnCancel
             // 
-            this.btnCance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnCance.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCance.Location = new System.Drawing.Point(237, 369);
-            this.btnCance.Name = "btnCance";
-            this.btnCance.Size = new System.Drawing.Size(75, 23);
-            this.btnCance.TabIndex = 4;
-            this.btnCance.Tag = "String_Cancel";
-            this.btnCance.Text = "Cancel";
-            this.btnCance.UseVisualStyleBackColor = true;
+            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(237, 369);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 4;
+            this.btnCancel.Tag = "String_Cancel";
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
             // 
             // btnAccept
             // 
@@ -195,11 +195,11 @@ namespace EncounterManager
             this.AcceptButton = this.btnAccept;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.btnCance;
+            this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(324, 404);
             this.ControlBox = false;
             this.Controls.Add(this.btnAccept);
-            this.Controls.Add(this.btnCance);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.gbxApplied);
             this.Controls.Add(this.gbxConditions);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
@@ -213,7 +213,7 @@ namespace EncounterManager
             this.Text = "Set Conditions";
             this.gbxConditions.ResumeLayout(false);
             this.gbxConditions.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRounds)).EndInit();
             this.gbxApplied.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -226,9 +226,9 @@ namespace EncounterManager
         private System.Windows.Forms.ListBox lbxApplied;
         private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnRemove;
-        private System.Windows.Forms.Button btnCance;
+        private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnAccept;
-        private System.Windows.Forms.NumericUpDown numericUpDown1;
+        private System.Windows.Forms.NumericUpDown nudRounds;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox tbxCondition;
         private System.Windows.Forms.Button btnSelector;

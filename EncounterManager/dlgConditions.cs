@@ -79,7 +79,7 @@ namespace EncounterManager
             Condition c = new Condition();
             c.Name = tbxCondition.Text;
             // The spinner is limited to 1 to 250, so the cast to byte cannot wrap.
-            c.Rounds = (byte)numericUpDown1.Value;
+            c.Rounds = (byte)nudRounds.Value;
             c.SaveEnds = chbSave.Checked;
 
             // The list box shows each condition through its ToString, which is also the text later

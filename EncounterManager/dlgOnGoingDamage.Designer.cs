@@ -31,7 +31,7 @@ namespace EncounterManager
             this.gbxDamage = new System.Windows.Forms.GroupBox();
             this.btnSelector = new System.Windows.Forms.Button();
             this.tbxDamage = new System.Windows.Forms.TextBox();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.nudRounds = new System.Windows.Forms.NumericUpDown();
             this.btnAdd = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -43,7 +43,7 @@ namespace EncounterManager
             this.btnAccept = new System.Windows.Forms.Button();
             this.chbSave = new System.Windows.Forms.CheckBox();
             this.gbxDamage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRounds)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudAmount)).BeginInit();
             this.gbxApplied.SuspendLayout();
             this.SuspendLayout();
@@ -53,7 +53,7 @@ namespace EncounterManager
             this.gbxDamage.Controls.Add(this.chbSave);
             this.gbxDamage.Controls.Add(this.btnSelector);
             this.gbxDamage.Controls.Add(this.tbxDamage);
-            this.gbxDamage.Controls.Add(this.numericUpDown1);
+            this.gbxDamage.Controls.Add(this.nudRounds);
             this.gbxDamage.Controls.Add(this.btnAdd);
             this.gbxDamage.Controls.Add(this.label1);
             this.gbxDamage.Controls.Add(this.nudAmount);
@@ -84,24 +84,24 @@ namespace EncounterManager
             this.tbxDamage.Size = new System.Drawing.Size(254, 20);
             this.tbxDamage.TabIndex = 9;
             // 
-            // numericUpDown1
+            // nudRounds
             // 
-            this.numericUpDown1.Location = new System.Drawing.Point(92, 71);
-            this.numericUpDown1.Maximum = new decimal(new int[] {
+            this.nudRounds.Location = new System.Drawing.Point(92, 71);
+            this.nudRounds.Maximum = new decimal(new int[] {
             250,
             0,
             0,
             0});
-            this.numericUpDown1.Minimum = new decimal(new int[] {
+            this.nudRounds.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Size = new System.Drawing.Size(78, 20);
-            this.numericUpDown1.TabIndex = 8;
-            this.numericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.numericUpDown1.Value = new decimal(new int[] {
+            this.nudRounds.Name = "nudRounds";
+            this.nudRounds.Size = new System.Drawing.Size(78, 20);
+            this.nudRounds.TabIndex = 8;
+            this.nudRounds.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.nudRounds.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -251,7 +251,7 @@ namespace EncounterManager
             this.Text = "Set On-going Damage";
             this.gbxDamage.ResumeLayout(false);
             this.gbxDamage.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudRounds)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudAmount)).EndInit();
             this.gbxApplied.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -267,7 +267,7 @@ namespace EncounterManager
         private System.Windows.Forms.Button btnRemove;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnAccept;
-        private System.Windows.Forms.NumericUpDown numericUpDown1;
+        private System.Windows.Forms.NumericUpDown nudRounds;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.NumericUpDown nudAmount;

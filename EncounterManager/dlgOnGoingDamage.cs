@@ -73,7 +73,7 @@ namespace EncounterManager
             OnGoingDamage od = new OnGoingDamage();
             od.Name = tbxDamage.Text;
             od.Amount = (int)nudAmount.Value;
-            od.Rounds = (int)numericUpDown1.Value;
+            od.Rounds = (int)nudRounds.Value;
             od.SaveEnds = chbSave.Checked;
 
             lbxApplied.Items.Add(od);

@@ -52,7 +52,7 @@ namespace EncounterManager
             this.cmsRemoveCondition = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
             this.cmsOnGoing = new System.Windows.Forms.ToolStripMenuItem();
-            this.cmsRemoveOnGoingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmsRemoveOnGoing = new System.Windows.Forms.ToolStripMenuItem();
             this.mspMain = new System.Windows.Forms.MenuStrip();
             this.menuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.miLoad = new System.Windows.Forms.ToolStripMenuItem();
@@ -109,9 +109,9 @@ namespace EncounterManager
             this.gbxCurrentRound = new System.Windows.Forms.GroupBox();
             this.gbxEncounterXP = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.tbxXPPerCharacter = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.tbxXPTotal = new System.Windows.Forms.TextBox();
             this.helpProvider1 = new System.Windows.Forms.HelpProvider();
             this.gbxCharacters.SuspendLayout();
             this.cmsMain.SuspendLayout();
@@ -233,7 +233,7 @@ namespace EncounterManager
             this.cmsRemoveCondition,
             this.toolStripSeparator10,
             this.cmsOnGoing,
-            this.cmsRemoveOnGoingToolStripMenuItem});
+            this.cmsRemoveOnGoing});
             this.cmsMain.Name = "cmsMain";
             this.cmsMain.Size = new System.Drawing.Size(193, 220);
             // 
@@ -324,13 +324,13 @@ namespace EncounterManager
             this.cmsOnGoing.Text = "cmsOnGoing";
             this.cmsOnGoing.Click += new System.EventHandler(this.miOnGoingDamage_Click);
             // 
-            // cmsRemoveOnGoingToolStripMenuItem
+            // cmsRemoveOnGoing
             // 
-            this.cmsRemoveOnGoingToolStripMenuItem.Image = global::EncounterManager.Properties.Resources.Remove_Lightning_1616;
-            this.cmsRemoveOnGoingToolStripMenuItem.Name = "cmsRemoveOnGoingToolStripMenuItem";
-            this.cmsRemoveOnGoingToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
-            this.cmsRemoveOnGoingToolStripMenuItem.Tag = "String_Remove_OnGoing";
-            this.cmsRemoveOnGoingToolStripMenuItem.Text = "cmsRemoveOnGoing";
+            this.cmsRemoveOnGoing.Image = global::EncounterManager.Properties.Resources.Remove_Lightning_1616;
+            this.cmsRemoveOnGoing.Name = "cmsRemoveOnGoing";
+            this.cmsRemoveOnGoing.Size = new System.Drawing.Size(192, 22);
+            this.cmsRemoveOnGoing.Tag = "String_Remove_OnGoing";
+            this.cmsRemoveOnGoing.Text = "cmsRemoveOnGoing";
             // 
             // mspMain
             // 
@@ -900,9 +900,9 @@ namespace EncounterManager
             // 
             this.gbxEncounterXP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.gbxEncounterXP.Controls.Add(this.label2);
-            this.gbxEncounterXP.Controls.Add(this.textBox2);
+            this.gbxEncounterXP.Controls.Add(this.tbxXPPerCharacter);
             this.gbxEncounterXP.Controls.Add(this.label1);
-            this.gbxEncounterXP.Controls.Add(this.textBox1);
+            this.gbxEncounterXP.Controls.Add(this.tbxXPTotal);
             this.gbxEncounterXP.Location = new System.Drawing.Point(343, 348);
             this.gbxEncounterXP.Name = "gbxEncounterXP";
             this.gbxEncounterXP.Size = new System.Drawing.Size(202, 77);
@@ -921,16 +921,16 @@ namespace EncounterManager
             this.label2.Tag = "String_Per_Character";
             this.label2.Text = "label2";
             // 
-            // textBox2
+            // tbxXPPerCharacter
             // 
-            this.textBox2.BackColor = System.Drawing.SystemColors.Window;
-            this.textBox2.Location = new System.Drawing.Point(87, 47);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.ReadOnly = true;
-            this.textBox2.Size = new System.Drawing.Size(103, 20);
-            this.textBox2.TabIndex = 2;
-            this.textBox2.TabStop = false;
-            this.textBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbxXPPerCharacter.BackColor = System.Drawing.SystemColors.Window;
+            this.tbxXPPerCharacter.Location = new System.Drawing.Point(87, 47);
+            this.tbxXPPerCharacter.Name = "tbxXPPerCharacter";
+            this.tbxXPPerCharacter.ReadOnly = true;
+            this.tbxXPPerCharacter.Size = new System.Drawing.Size(103, 20);
+            this.tbxXPPerCharacter.TabIndex = 2;
+            this.tbxXPPerCharacter.TabStop = false;
+            this.tbxXPPerCharacter.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label1
             // 
@@ -942,16 +942,16 @@ namespace EncounterManager
             this.label1.Tag = "String_Total";
             this.label1.Text = "label1";
             // 
-            // textBox1
+            // tbxXPTotal
             // 
-            this.textBox1.BackColor = System.Drawing.SystemColors.Window;
-            this.textBox1.Location = new System.Drawing.Point(87, 19);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(103, 20);
-            this.textBox1.TabIndex = 0;
-            this.textBox1.TabStop = false;
-            this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.tbxXPTotal.BackColor = System.Drawing.SystemColors.Window;
+            this.tbxXPTotal.Location = new System.Drawing.Point(87, 19);
+            this.tbxXPTotal.Name = "tbxXPTotal";
+            this.tbxXPTotal.ReadOnly = true;
+            this.tbxXPTotal.Size = new System.Drawing.Size(103, 20);
+            this.tbxXPTotal.TabIndex = 0;
+            this.tbxXPTotal.TabStop = false;
+            this.tbxXPTotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // helpProvider1
             // 
@@ -1067,9 +1067,9 @@ namespace EncounterManager
         private System.Windows.Forms.ToolStripMenuItem cmsOnGoing;
         private System.Windows.Forms.ToolStripButton btnOnGoing;
         private System.Windows.Forms.GroupBox gbxEncounterXP;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox tbxXPPerCharacter;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox tbxXPTotal;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ToolStripMenuItem miLoadMultiMon;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
@@ -1078,7 +1078,7 @@ namespace EncounterManager
         private System.Windows.Forms.ToolStripMenuItem miExportCSV;
         private System.Windows.Forms.ToolStripMenuItem miDiceRoller;
         private System.Windows.Forms.ToolStripMenuItem cmsRemoveCondition;
-        private System.Windows.Forms.ToolStripMenuItem cmsRemoveOnGoingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cmsRemoveOnGoing;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
         private System.Windows.Forms.HelpProvider helpProvider1;
 

@@ -133,15 +133,15 @@ namespace EncounterManager
                 }
             }
             // For example, 12500 is shown as "12,500".
-            textBox1.Text = string.Format("{0:#,0}",xptotal);
+            tbxXPTotal.Text = string.Format("{0:#,0}",xptotal);
             if (chartotal != 0 && xptotal != 0)
             {
                 // This is integer division, so 1,250 XP across 4 characters shows 312. When either
                 // total is zero, there is nothing to share.
-                textBox2.Text = string.Format("{0:#,0}", (xptotal / chartotal));
+                tbxXPPerCharacter.Text = string.Format("{0:#,0}", (xptotal / chartotal));
             }
             else
-                textBox2.Text = "0";
+                tbxXPPerCharacter.Text = "0";
         }
         private void ExportCSV()
         {
@@ -158,13 +158,8 @@ namespace EncounterManager
         {
             if (cSelectedCharacter == null)
                 return;
-            // Positions are fixed by the designer's cmsMain item order, separators included: 11 is
-            // the remove-ongoing item and 8 is the remove-condition item. Inserting or reordering
-            // context menu items shifts these indices.
-            ToolStripMenuItem ong = (ToolStripMenuItem)cmsMain.Items[11];
-            ToolStripMenuItem cond = (ToolStripMenuItem)cmsMain.Items[8];
-            ong.DropDown.Items.Clear();
-            cond.DropDown.Items.Clear();
+            cmsRemoveOnGoing.DropDown.Items.Clear();
+            cmsRemoveCondition.DropDown.Items.Clear();
             if (cSelectedCharacter.CurrentConditions != null)
             {
                 foreach (var item in cSelectedCharacter.CurrentConditions)
@@ -174,7 +169,7 @@ namespace EncounterManager
                     ToolStripMenuItem tsmi = new ToolStripMenuItem();
                     tsmi.Text = item.ToString();
                     tsmi.Click += new EventHandler(RemoveCondition_Item_Click);
-                    cond.DropDown.Items.Add(tsmi);
+                    cmsRemoveCondition.DropDown.Items.Add(tsmi);
                 }
             }
             if (cSelectedCharacter.ContinuousDamage != null)
@@ -184,7 +179,7 @@ namespace EncounterManager
                     ToolStripMenuItem tsmi = new ToolStripMenuItem();
                     tsmi.Text = item.ToString();
                     tsmi.Click += new EventHandler(RemoveDamage_Item_Click);
-                    ong.DropDown.Items.Add(tsmi);
+                    cmsRemoveOnGoing.DropDown.Items.Add(tsmi);
                 }
             }
         }
@@ -437,11 +432,11 @@ namespace EncounterManager
             cSelectedCharacter = MethodClass.GetSelectedCharacter(lvwCharacters, lstCharacters);
             if (cSelectedCharacter == null)
                 return; 
-            dlgOnGoingDamage cnd = new dlgOnGoingDamage();
-            cnd.Character = cSelectedCharacter;
-            if (cnd.ShowDialog() != DialogResult.OK)
+            dlgOnGoingDamage ongoing = new dlgOnGoingDamage();
+            ongoing.Character = cSelectedCharacter;
+            if (ongoing.ShowDialog() != DialogResult.OK)
                 return;
-            UpdateCharacter(cnd.Character);
+            UpdateCharacter(ongoing.Character);
             OnCharacterListChanged();
         }
 

@@ -141,8 +141,7 @@ namespace emlang
         }
         public void SetText(out string str, object tag)
         {
-            String temp = GetString(tag);
-            str = temp;
+            str = GetString(tag);
         }
 
         /// <summary>

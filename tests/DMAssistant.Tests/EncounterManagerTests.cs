@@ -122,8 +122,8 @@ namespace DMAssistant.Tests
                 Assert.Equal("28/28", List(form).Items[0].SubItems[6].Text);
                 Assert.Equal(EMSettings.Default.clrCharacters, List(form).Items[1].BackColor);
                 Assert.Equal(EMSettings.Default.clrMonsters, List(form).Items[2].BackColor);
-                Assert.Equal("225", Get<TextBox>(form, "textBox1").Text);
-                Assert.Equal("112", Get<TextBox>(form, "textBox2").Text);
+                Assert.Equal("225", Get<TextBox>(form, "tbxXPTotal").Text);
+                Assert.Equal("112", Get<TextBox>(form, "tbxXPPerCharacter").Text);
             }
         }
 
@@ -210,7 +210,7 @@ namespace DMAssistant.Tests
                 foreach (string name in new[] { "Prone", "Dazed", "Marked" })
                 {
                     Get<TextBox>(cnd, "tbxCondition").Text = name;
-                    Get<NumericUpDown>(cnd, "numericUpDown1").Value = 2;
+                    Get<NumericUpDown>(cnd, "nudRounds").Value = 2;
                     Get<CheckBox>(cnd, "chbSave").Checked = name == "Marked";
                     Click(cnd, "btnAdd_Click");
                 }
@@ -234,9 +234,8 @@ namespace DMAssistant.Tests
                 // The context menu's submenus are filled on a right-click and remove by their text.
                 Select(form, "Aragorn");
                 Call(form, "lvwCharacters_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
-                ContextMenuStrip cms = Get<ContextMenuStrip>(form, "cmsMain");
-                ((ToolStripMenuItem)cms.Items[8]).DropDownItems[0].PerformClick();
-                ((ToolStripMenuItem)cms.Items[11]).DropDownItems[0].PerformClick();
+                Get<ToolStripMenuItem>(form, "cmsRemoveCondition").DropDownItems[0].PerformClick();
+                Get<ToolStripMenuItem>(form, "cmsRemoveOnGoing").DropDownItems[0].PerformClick();
                 Assert.Equal("Marked (save ends)", List(form).Items[1].SubItems[7].Text);
             }
         }
@@ -277,7 +276,7 @@ namespace DMAssistant.Tests
                 Click(form, "btnNextChar_Click");
                 Click(form, "btnNextRound_Click");
                 Click(form, "miClose_Click");
-                Assert.Equal(new[] { "", "1", "0" }, new[] { current.Text, round.Text, Get<TextBox>(form, "textBox2").Text });
+                Assert.Equal(new[] { "", "1", "0" }, new[] { current.Text, round.Text, Get<TextBox>(form, "tbxXPPerCharacter").Text });
                 Add(form, Make("Lidda", 20, 28));
                 Add(form, Make("Orc", 12, 45, 125));
                 Click(form, "btnNextChar_Click");
@@ -369,7 +368,7 @@ namespace DMAssistant.Tests
                     Assert.Equal(new[] { "Orc", "Orc" }, Names(form));
                     Assert.NotSame(multi.SelectedCharacters[0], multi.SelectedCharacters[1]);
                     Assert.Equal(Color.Plum, List(form).Items[0].BackColor);
-                    Assert.Equal("250", Get<TextBox>(form, "textBox1").Text);
+                    Assert.Equal("250", Get<TextBox>(form, "tbxXPTotal").Text);
                 }
             }
             finally
