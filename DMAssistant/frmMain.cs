@@ -809,14 +809,14 @@ namespace DMAssistant
 			UpdateTitleText();
         }
 
-        private void ReplaceCharacter(Character characterA, Character characterB)
+        private void ReplaceCharacter(Character original, Character replacement)
         {
-            lbxCharacters.Items.Remove(characterA);
-            lbxCharacters.Items.Add(characterB);
-            lbxCharacters.SelectedItem = characterB; 
+            lbxCharacters.Items.Remove(original);
+            lbxCharacters.Items.Add(replacement);
+            lbxCharacters.SelectedItem = replacement; 
             // The turn moves to the replacement when the replaced character held it.
-            if (currentInit == characterA)
-                currentInit = characterB;
+            if (currentInit == original)
+                currentInit = replacement;
         }
 
         /// <summary>
@@ -904,14 +904,11 @@ namespace DMAssistant
         private string CheckVersion(Version version, string value, out bool updateFound)
         {
             Version latest = new Version(value);
-            int diff = 0;
             string foundText = string.Empty;
 
             // Version.CompareTo gives -1 only when the running version is older. Equal or newer
             // versions both report no update.
-            diff = version.CompareTo(latest);
-
-            switch (diff)
+            switch (version.CompareTo(latest))
             {
                 case -1:
                     foundText = translationEngine1.GetText("message004");

@@ -16,7 +16,7 @@ partial class UpdateDialog
 	private void InitializeComponent()
 	{
 		this.components = new System.ComponentModel.Container();
-		this.label1 = new System.Windows.Forms.Label();
+		this.lblMessage = new System.Windows.Forms.Label();
 		this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 		this.btnWhatsNew = new DmaCtrlsLib.DmaButton();
 		this.btnDownload = new DmaCtrlsLib.DmaButton();
@@ -25,14 +25,14 @@ partial class UpdateDialog
 		this.tableLayoutPanel1.SuspendLayout();
 		this.SuspendLayout();
 		// 
-		// label1
+		// lblMessage
 		// 
-		this.label1.AutoSize = true;
-		this.label1.Location = new System.Drawing.Point(12, 9);
-		this.label1.Name = "label1";
-		this.label1.Size = new System.Drawing.Size(56, 13);
-		this.label1.TabIndex = 0;
-		this.label1.Text = "[Message]";
+		this.lblMessage.AutoSize = true;
+		this.lblMessage.Location = new System.Drawing.Point(12, 9);
+		this.lblMessage.Name = "lblMessage";
+		this.lblMessage.Size = new System.Drawing.Size(56, 13);
+		this.lblMessage.TabIndex = 0;
+		this.lblMessage.Text = "[Message]";
 		// 
 		// tableLayoutPanel1
 		// 
@@ -73,7 +73,7 @@ partial class UpdateDialog
 		this.btnDownload.TranslationCode = "btn026";
 		this.btnDownload.TranslationEngine = this.translationEngine1;
 		this.btnDownload.UseVisualStyleBackColor = true;
-		this.btnDownload.Click += new System.EventHandler(this.btnDonwload_Click);
+		this.btnDownload.Click += new System.EventHandler(this.btnDownload_Click);
 		// 
 		// btnDone
 		// 
@@ -100,7 +100,7 @@ partial class UpdateDialog
 		this.CancelButton = this.btnDone;
 		this.ClientSize = new System.Drawing.Size(281, 99);
 		this.Controls.Add(this.tableLayoutPanel1);
-		this.Controls.Add(this.label1);
+		this.Controls.Add(this.lblMessage);
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 		this.MaximizeBox = false;
 		this.MinimizeBox = false;
@@ -116,7 +116,7 @@ partial class UpdateDialog
 
 	#endregion
 
-	private System.Windows.Forms.Label label1;
+	private System.Windows.Forms.Label lblMessage;
 	private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
 	private DmaButton btnWhatsNew;
 	private dmalang.TranslationEngine translationEngine1;

@@ -14,7 +14,7 @@ public partial class UpdateDialog : Form
 	//------------------------------------------
 	public string Message 
 	{ set
-   { label1.Text = value;
+   { lblMessage.Text = value;
    } //End of prop. set
 	} //End of prop.
 	//------------------------------------------
@@ -40,7 +40,7 @@ public partial class UpdateDialog : Form
 	{ this.Close();	
 	} //===================== End Of Function
 	//------------------------------------------
-	private void btnDonwload_Click(object sender, EventArgs e)
+	private void btnDownload_Click(object sender, EventArgs e)
 	{ DownloadForm downloader = 
 			new DownloadForm("http://updates.example/downloads/currentrelease.zip",
 				".\\Download\\CurrentRelease.zip", version);

@@ -19,22 +19,22 @@ namespace DmaLib
 			
 			var list = new CharacterCollection();
 			Character character;
-			foreach (EncounterManager.Character char3 in legacyStorage.CurrentList)
+			foreach (EncounterManager.Character legacyCharacter in legacyStorage.CurrentList)
 			{
 				character = new Character();
 				// Casts to sbyte are unchecked, so values outside -128..127 wrap.
-				character.ArmorClass = (SByte) char3.ArmorClass;
-				character.SetConditions(this.GetConditions(char3));
-				character.SetDamages(this.GetDamages(char3));
-				character.Fortitude = (SByte) char3.Fortitude;
-				character.HitPointActual = char3.CurrentHP;
-				character.HitPointsMax = char3.MaxHP;
-				character.InitiativeBonus = char3.InitiativeBonus;
-				character.InitiativeScore = (SByte) char3.Initiative;
-				character.Name = char3.Name;
-				character.Notes = char3.Notes;
-				character.Reflex = (SByte) char3.Reflex;
-				character.Will = (SByte) char3.Will;
+				character.ArmorClass = (SByte) legacyCharacter.ArmorClass;
+				character.SetConditions(this.GetConditions(legacyCharacter));
+				character.SetDamages(this.GetDamages(legacyCharacter));
+				character.Fortitude = (SByte) legacyCharacter.Fortitude;
+				character.HitPointActual = legacyCharacter.CurrentHP;
+				character.HitPointsMax = legacyCharacter.MaxHP;
+				character.InitiativeBonus = legacyCharacter.InitiativeBonus;
+				character.InitiativeScore = (SByte) legacyCharacter.Initiative;
+				character.Name = legacyCharacter.Name;
+				character.Notes = legacyCharacter.Notes;
+				character.Reflex = (SByte) legacyCharacter.Reflex;
+				character.Will = (SByte) legacyCharacter.Will;
 				list.Add(character);
 			}
 			return list;
@@ -68,13 +68,13 @@ namespace DmaLib
 			}
 			var list = new ConditionCollection();
 			Condition condition;
-			foreach ( EncounterManager.Condition condition2 in character.CurrentConditions )
+			foreach ( EncounterManager.Condition legacyCondition in character.CurrentConditions )
 			{
 				condition = new Condition();
-				condition.Name = condition2.Name;
+				condition.Name = legacyCondition.Name;
 				// The byte cast is unchecked. A count outside 0..255 wraps, so -1 becomes 255.
-				condition.Rounds = (byte) condition2.Rounds;
-				condition.SaveEnds = condition2.SaveEnds;
+				condition.Rounds = (byte) legacyCondition.Rounds;
+				condition.SaveEnds = legacyCondition.SaveEnds;
 				list.Add(condition);
 			}
 			return list;
@@ -88,14 +88,14 @@ namespace DmaLib
 			}
 			var list = new DamageCollection();
 			Damage damage;
-			foreach ( OnGoingDamage goingDamage in character.ContinuousDamage )
+			foreach ( OnGoingDamage legacyDamage in character.ContinuousDamage )
 			{
 				damage = new Damage();
-				damage.DamageValue = goingDamage.Amount;
-				damage.Name = goingDamage.Name;
+				damage.DamageValue = legacyDamage.Amount;
+				damage.Name = legacyDamage.Name;
 				// A negative legacy round count wraps to a large byte value in the same way.
-				damage.Rounds = (byte) goingDamage.Rounds;
-				damage.SaveEnds = goingDamage.SaveEnds;
+				damage.Rounds = (byte) legacyDamage.Rounds;
+				damage.SaveEnds = legacyDamage.SaveEnds;
 				list.Add(damage);
 			}
 
